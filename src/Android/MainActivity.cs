@@ -10,7 +10,7 @@ using AndroidWebApp;
 
 namespace AndroidWebApp
 {
-    [Activity(Label = "Intuitive Password", Icon = "@drawable/icon")]
+    [Activity(Label = "Intuitive Password", MainLauncher = true, Icon = "@drawable/icon")]
     public class MainActivity : Activity
     {
         protected override void OnCreate(Bundle bundle)
