@@ -64,7 +64,14 @@ namespace AndroidWebApp
         {
             WebView webView = this.FindViewById<WebView>(Resource.Id.MainWebView);
 
-            webView.GoBack();
+            if (webView.CanGoBack())
+            {
+                webView.GoBack();
+            }
+            else
+            {
+                base.OnBackPressed();
+            }
         }
 
         private class HybridWebViewClient : WebViewClient

@@ -17,7 +17,7 @@ namespace Android
             Activity activity = (Activity)Activator.CreateInstance(type);
             activity.PerformCreate(null);
             string touch;
-            while ((touch = Console.ReadLine()) != null)
+            while (!activity.IsFinishing && (touch = Console.ReadLine()) != null)
             {
                 switch (touch)
                 {

@@ -27,8 +27,11 @@ namespace Android.App
         {
         }
 
+        public bool IsFinishing { get; private set; }
+
         public virtual void OnBackPressed()
         {
+            IsFinishing = true;
         }
 
         public void RequestWindowFeature(WindowFeatures feature)
@@ -146,9 +149,14 @@ namespace Android.Webkit
             Console.WriteLine(history[history.Count - 1]);
         }
 
+        public bool CanGoBack()
+        {
+            return history.Count > 1;
+        }
+
         public void GoBack()
         {
-            if (history.Count > 1)
+            if (CanGoBack())
             {
                 history.RemoveAt(history.Count - 1);
                 Reload();

@@ -44,9 +44,9 @@ namespace AndroidWebApp.Tests
         }
 
         [Fact]
-        public void BackGoesBackOnePageAndNotPastTheFirst()
+        public void BackGoesBackOnePageThenClosesTheApp()
         {
-            Assert.Equal(new[] { Login, Register, Login }, Run(Register + "\nback\nback"));
+            Assert.Equal(new[] { Login, Register, Login }, Run(Register + "\nback\nback\nhome"));
         }
     }
 }
