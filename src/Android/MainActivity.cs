@@ -6,7 +6,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;
-using AndroidWebApp;
 
 namespace AndroidWebApp
 {
