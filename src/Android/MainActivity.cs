@@ -35,7 +35,7 @@ namespace AndroidWebApp
             webView.LoadUrl("https://www.vaultservice.example/account/accountlogin");
         }
 
-        void ButtonHome_Click(object obj, EventArgs e)
+        void ButtonHome_Click(object sender, EventArgs e)
         {
             WebView webView = this.FindViewById<WebView>(Resource.Id.MainWebView);
 
@@ -47,7 +47,7 @@ namespace AndroidWebApp
             webView.LoadUrl("https://www.vaultservice.example/account/accountlogin");
         }
 
-        void ButtonRefresh_Click(object obj, EventArgs e)
+        void ButtonRefresh_Click(object sender, EventArgs e)
         {
             WebView webView = this.FindViewById<WebView>(Resource.Id.MainWebView);
 
